@@ -1,0 +1,7 @@
+using UnityEngine;
+public class AdsManager : MonoBehaviour {
+    public static AdsManager Instance;
+    void Awake() {
+        Instance = this;
+    }
+}
