@@ -1,5 +1,7 @@
-// Plays the Unity engine's part for one scene and prints what came of it.
+// Plays Unity's part for one scene.
 using UnityEngine;
+using static System.Globalization.CultureInfo;
+CurrentCulture = InvariantCulture;
 Screen.width = int.Parse(args[0]);
 Screen.height = int.Parse(args[1]);
 Screen.dpi = float.Parse(args[2]);

@@ -1,4 +1,4 @@
-// A plain stand-in for the Unity engine, with only the members that this project uses.
+// A plain stand-in for Unity.
 using System.Collections.Generic;
 using System.Reflection;
 namespace UnityEngine {
