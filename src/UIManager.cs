@@ -14,9 +14,8 @@ public class UIManager : MonoBehaviour {
     }
     float bannerHeight {
         get {
-            float density = AndroidScreenInfo.Density;
             // For example, 50 dp × density 2 × 0.5 = 50 canvas units.
-            return this.bannerSizeInDP * density * ScreenSizeDelta;
+            return bannerSizeInDP * AndroidScreenInfo.Density * ScreenSizeDelta;
         }
     }
     float bannerSizeInDP {
